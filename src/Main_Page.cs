@@ -78,15 +78,11 @@ namespace Arch_Light_Sequencer
                         StringOne = StringOne + "0,";
                     }
 
-                    // This runs once for every earlier channel i and adds i gaps each time. For
-                    // channel 3 that is 1 + 2 = 3 gaps in total.
-                    for (int k = 1; k <= i; k++)
+                    // One gap for each earlier channel. Gap length in events: 100 ms at 25 ms gives
+                    // 4 "0," entries.
+                    for (int j = 1; j <= ((Time_Between_Channel_Track.Value / Convert.ToInt32(Wave_Event_Length.Text))); j++) //putting the needed amount of 0's in for spacing in between channels
                     {
-                        // Gap length in events: 100 ms at 25 ms gives 4 "0," entries.
-                        for (int j = 1; j <= ((Time_Between_Channel_Track.Value / Convert.ToInt32(Wave_Event_Length.Text))); j++) //putting the needed amount of 0's in for spacing in between channels
-                        {
-                            StringOne = StringOne + "0,";
-                        }
+                        StringOne = StringOne + "0,";
                     }
 
                     if (Channel_to_Channel_Overlap.Value > 0)
@@ -419,9 +415,9 @@ namespace Arch_Light_Sequencer
                     Time_Between_Channel_Box.Text = "0";
                 }
 
-                if (number > 3000)
+                if (number > 2000)
                 {
-                    Time_Between_Channel_Box.Text = "3000";
+                    Time_Between_Channel_Box.Text = "2000";
                 }
             }
             else //resets to 0 if it gets here.
