@@ -463,7 +463,6 @@ namespace Arch_Light_Sequencer
             this.label7.Size = new System.Drawing.Size(92, 13);
             this.label7.TabIndex = 36;
             this.label7.Text = "Number Of Cycles";
-            this.label7.Visible = false;
             // 
             // Gear_Grind_Number_Of_Cycles
             // 
@@ -494,7 +493,6 @@ namespace Arch_Light_Sequencer
             this.Gear_Grind_Number_Of_Cycles.Size = new System.Drawing.Size(90, 21);
             this.Gear_Grind_Number_Of_Cycles.TabIndex = 35;
             this.Gear_Grind_Number_Of_Cycles.Text = "1";
-            this.Gear_Grind_Number_Of_Cycles.Visible = false;
             // 
             // Gear_Grind_Box
             // 
@@ -502,7 +500,6 @@ namespace Arch_Light_Sequencer
             this.Gear_Grind_Box.Name = "Gear_Grind_Box";
             this.Gear_Grind_Box.Size = new System.Drawing.Size(55, 20);
             this.Gear_Grind_Box.TabIndex = 27;
-            this.Gear_Grind_Box.Visible = false;
             this.Gear_Grind_Box.TextChanged += new System.EventHandler(this.Gear_Grind_Box_TextChanged);
             this.Gear_Grind_Box.Leave += new System.EventHandler(this.Gear_Grind_Box_Leave);
             // 
@@ -524,7 +521,6 @@ namespace Arch_Light_Sequencer
             this.label10.Size = new System.Drawing.Size(47, 13);
             this.label10.TabIndex = 34;
             this.label10.Text = "On Time";
-            this.label10.Visible = false;
             // 
             // Gear_Grind_Track
             // 
@@ -536,7 +532,6 @@ namespace Arch_Light_Sequencer
             this.Gear_Grind_Track.SmallChange = 25;
             this.Gear_Grind_Track.TabIndex = 33;
             this.Gear_Grind_Track.TickFrequency = 25;
-            this.Gear_Grind_Track.Visible = false;
             this.Gear_Grind_Track.Scroll += new System.EventHandler(this.Gear_Grind_Track_Scroll);
             // 
             // Gear_Grind_Channels
@@ -559,7 +554,6 @@ namespace Arch_Light_Sequencer
             this.Gear_Grind_Channels.TabIndex = 26;
             this.Gear_Grind_Channels.Tag = "";
             this.Gear_Grind_Channels.Text = "4";
-            this.Gear_Grind_Channels.Visible = false;
             // 
             // label11
             // 
@@ -569,7 +563,6 @@ namespace Arch_Light_Sequencer
             this.label11.Size = new System.Drawing.Size(85, 13);
             this.label11.TabIndex = 32;
             this.label11.Text = "Starting Channel";
-            this.label11.Visible = false;
             // 
             // Gear_Grind_Event_Length
             // 
@@ -588,7 +581,6 @@ namespace Arch_Light_Sequencer
             this.Gear_Grind_Event_Length.Size = new System.Drawing.Size(90, 21);
             this.Gear_Grind_Event_Length.TabIndex = 28;
             this.Gear_Grind_Event_Length.Text = "25";
-            this.Gear_Grind_Event_Length.Visible = false;
             // 
             // Gear_Grind_Start_Channel
             // 
@@ -601,7 +593,6 @@ namespace Arch_Light_Sequencer
             this.Gear_Grind_Start_Channel.Size = new System.Drawing.Size(90, 21);
             this.Gear_Grind_Start_Channel.TabIndex = 31;
             this.Gear_Grind_Start_Channel.Text = "1";
-            this.Gear_Grind_Start_Channel.Visible = false;
             // 
             // label13
             // 
@@ -611,7 +602,6 @@ namespace Arch_Light_Sequencer
             this.label13.Size = new System.Drawing.Size(73, 13);
             this.label13.TabIndex = 29;
             this.label13.Text = "# of Channels";
-            this.label13.Visible = false;
             // 
             // label12
             // 
@@ -621,7 +611,6 @@ namespace Arch_Light_Sequencer
             this.label12.Size = new System.Drawing.Size(93, 13);
             this.label12.TabIndex = 30;
             this.label12.Text = "Event Length (ms)";
-            this.label12.Visible = false;
             // 
             // tabPage2
             // 

@@ -468,13 +468,38 @@ namespace Arch_Light_Sequencer
         private void Gear_Grind_Copy_Click(object sender, EventArgs e)
         {
             string StringOne = "";
+            string On_Section = "";
+            string Off_Section = "";
+            string[] Channel_Lines = new string[Convert.ToInt32(Gear_Grind_Channels.Text) + 1]; //one line for each channel, counted from 1
+
+            // Integer division, as in The Waves: 50 ms at 25 ms gives 2 events on, then 2 off.
+            for (int k = 1; k <= (Gear_Grind_Track.Value / Convert.ToInt32(Gear_Grind_Event_Length.Text)); k++)
+            {
+                On_Section = On_Section + "255,";
+                Off_Section = Off_Section + "0,";
+            }
 
             for (int i = 1; i <= Convert.ToInt32(Gear_Grind_Number_Of_Cycles.Text); i++) //creating the number of pattern cycles
             {
                 for (int j = 1; j <= Convert.ToInt32(Gear_Grind_Channels.Text); j++) //creating the number of channels that are included in the pattern cycle
                 {
+                    if (j % 2 == Convert.ToInt32(Gear_Grind_Start_Channel.Text) % 2) //the channels that share the starting channel's parity are on first
+                    {
+                        Channel_Lines[j] = Channel_Lines[j] + On_Section + Off_Section;
+                    }
+                    else
+                    {
+                        Channel_Lines[j] = Channel_Lines[j] + Off_Section + On_Section;
+                    }
                 }
             }
+
+            for (int j = 1; j <= Convert.ToInt32(Gear_Grind_Channels.Text); j++)
+            {
+                StringOne = StringOne + Channel_Lines[j].Substring(0, Channel_Lines[j].Length - 1) + "\r\n"; //removes the end "," and sends the next channel to the next line
+            }
+
+            System.Windows.Forms.Clipboard.SetText(StringOne); //pasting the string into the clipboard for pasting
         }
 
         /// <summary>

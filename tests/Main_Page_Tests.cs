@@ -146,5 +146,22 @@ namespace Arch_Light_Sequencer_Tests
             Assert.Equal("0", Find<TextBox>("Channel_to_Channel_Overlap_box").Text);
             Assert.Equal(0, Find<TrackBar>("Channel_to_Channel_Overlap").Value);
         }
+
+        [Fact]
+        public void Gear_Grind_Alternates_The_Odd_And_Even_Channels()
+        {
+            Type("Gear_Grind_Channels", "4");
+            Type("Gear_Grind_Event_Length", "25");
+            Type("Gear_Grind_Box", "50");
+            Type("Gear_Grind_Number_Of_Cycles", "2");
+            Type("Gear_Grind_Start_Channel", "1");
+
+            string odd = "255,255,0,0,255,255,0,0";
+            string even = "0,0,255,255,0,0,255,255";
+            Assert.Equal(new[] { odd, even, odd, even }, Click_Send("Gear_Grind_Copy"));
+
+            Type("Gear_Grind_Start_Channel", "2");
+            Assert.Equal(new[] { even, odd, even, odd }, Click_Send("Gear_Grind_Copy"));
+        }
     }
 }
