@@ -94,11 +94,10 @@ namespace Arch_Light_Sequencer
                     }
                 }
 
-                if (Fade_In_Track.Value > 0)
+                if (Fade_In_Track.Value >= Convert.ToInt32(Wave_Event_Length.Text)) //a fade shorter than one event has no events and is left out
                 {
                     // All operands are ints, so Rate is truncated before it becomes a double. For
-                    // 100 ms at 25 ms there are 4 events and 255 / 4 = 63. The fade must span at
-                    // least one whole event, or the divisor is zero.
+                    // 100 ms at 25 ms there are 4 events and 255 / 4 = 63.
                     double Rate = (255 / ((Fade_In_Track.Value) / Convert.ToInt32(Wave_Event_Length.Text)));//finding the number of events in the first section, and dividing it by it into 255 for the fade rate
 
                     for (int i = 1; i <= ((Fade_In_Track.Value) / Convert.ToInt32(Wave_Event_Length.Text)); i++)
@@ -117,7 +116,7 @@ namespace Arch_Light_Sequencer
                     }
                 }
 
-                if (Fade_Out_Track.Value > 0)
+                if (Fade_Out_Track.Value >= Convert.ToInt32(Wave_Event_Length.Text)) //a fade shorter than one event has no events and is left out
                 {
                     double Rate = (255 / ((Fade_Out_Track.Value) / Convert.ToInt32(Wave_Event_Length.Text)));//finding the number of events in the last section, and dividing it by it into 255 for the fade rate
 
@@ -147,15 +146,16 @@ namespace Arch_Light_Sequencer
                     }
                 }
 
-                // The last channel keeps its trailing zeros, because no later channel overlaps it.
+                // Each later channel starts one overlap sooner, so one overlap of zeros goes for
+                // each of them. The last channel keeps its trailing zeros.
                 if (Channel_to_Channel_Overlap.Value > 0 && Channel < Convert.ToInt32(Wave_Channels.Text)) //removing the extra 0's for the overlap unless it's the last channel
                 {
-                    StringOne = StringOne.Substring(0, StringOne.Length - (2 * (Channel_to_Channel_Overlap.Value / Convert.ToInt32(Wave_Event_Length.Text)))); //removing the last (Overlap*2) 0's.  used to overlap the channels.
+                    StringOne = StringOne.Substring(0, StringOne.Length - (2 * (Convert.ToInt32(Wave_Channels.Text) - Channel) * (Channel_to_Channel_Overlap.Value / Convert.ToInt32(Wave_Event_Length.Text)))); //removing one overlap of 0's for each later channel.  used to overlap the channels.
                 }
 
-                // Drops only the comma after the last value. The "\r\n" added next is what the
-                // High to Low split searches for.
-                StringOne = StringOne.Substring(0, StringOne.Length - 1); //removes the end "," from the last value
+                // Drops only the comma after the last value, if the line has one. The "\r\n" added
+                // next is what the High to Low split searches for.
+                StringOne = StringOne.TrimEnd(','); //removes the end "," from the last value
                 StringOne = StringOne + "\r\n";//adds the command delimiter to the end of the string sending it to the next line. 
             }
             
@@ -314,12 +314,16 @@ namespace Arch_Light_Sequencer
 
         /// <summary>
         /// Overlap and time between channels exclude each other, so a change to either one sets the
-        /// other to zero. The handlers stop calling each other once both boxes already hold "0".
+        /// other to zero. Setting a box to "0" leaves the other box as it is, so the value just
+        /// typed stays.
         /// </summary>
         private void Channel_to_Channel_Overlap_box_TextChanged(object sender, EventArgs e)
         {
-            Time_Between_Channel_Box.Text = "0";//resetting the Time_Between_Channel so they can't all happen at the same time.
-            Time_Between_Channel_Track.Value = 0; //resetting the Time_Between_Channel so they can't all happen at the same time.
+            if (Channel_to_Channel_Overlap_box.Text != "0") //a box set back to 0 leaves the other one alone
+            {
+                Time_Between_Channel_Box.Text = "0";//resetting the Time_Between_Channel so they can't all happen at the same time.
+                Time_Between_Channel_Track.Value = 0; //resetting the Time_Between_Channel so they can't all happen at the same time.
+            }
             
             int number;
 
@@ -403,8 +407,11 @@ namespace Arch_Light_Sequencer
         /// </summary>
         private void Time_Between_Channel_Box_TextChanged(object sender, EventArgs e)
         {
-            Channel_to_Channel_Overlap_box.Text = "0"; // had to reset the channel to channel overlap so they don't both happen at the same time
-            Channel_to_Channel_Overlap.Value = 0;// had to reset the channel to channel overlap so they don't both happen at the same time
+            if (Time_Between_Channel_Box.Text != "0") //a box set back to 0 leaves the other one alone
+            {
+                Channel_to_Channel_Overlap_box.Text = "0"; // had to reset the channel to channel overlap so they don't both happen at the same time
+                Channel_to_Channel_Overlap.Value = 0;// had to reset the channel to channel overlap so they don't both happen at the same time
+            }
 
             int number;
 
@@ -496,7 +503,7 @@ namespace Arch_Light_Sequencer
 
             for (int j = 1; j <= Convert.ToInt32(Gear_Grind_Channels.Text); j++)
             {
-                StringOne = StringOne + Channel_Lines[j].Substring(0, Channel_Lines[j].Length - 1) + "\r\n"; //removes the end "," and sends the next channel to the next line
+                StringOne = StringOne + Channel_Lines[j].TrimEnd(',') + "\r\n"; //removes the end "," and sends the next channel to the next line
             }
 
             System.Windows.Forms.Clipboard.SetText(StringOne); //pasting the string into the clipboard for pasting

@@ -94,10 +94,22 @@ namespace Arch_Light_Sequencer_Tests
             Assert.Equal(new[] { Arch_Line(48), Arch_Line(32), Arch_Line(16), Arch_Line(0) }, Click_Send("The_Wave_Copy"));
         }
 
+        [Fact]
+        public void The_Waves_Leave_Out_A_Fade_Shorter_Than_One_Event()
+        {
+            // Every time still at its default 0 gives one empty line a channel.
+            Assert.Equal(new[] { "", "", "", "" }, Click_Send("The_Wave_Copy"));
+
+            // A 25 ms fade snapped at 25 ms is no whole event once the event length is 50.
+            Type_Arch("25", "50", "0");
+            Type("Wave_Event_Length", "50");
+            Assert.Equal(new[] { "255,0,0,0", "0,255,0,0", "0,0,255,0", "0,0,0,255" }, Click_Send("The_Wave_Copy"));
+        }
+
         [Theory]
-        [InlineData("Channel_to_Channel_Overlap_box", "50", new[] { 0, 14, 28, 42 })]
-        [InlineData("Time_Between_Channel_Box", "100", new[] { 0, 20, 40, 60 })]
-        public void The_Waves_Space_The_Channels(string box, string time, int[] starts)
+        [InlineData("Channel_to_Channel_Overlap_box", "50", new[] { 0, 14, 28, 42 }, 58)]
+        [InlineData("Time_Between_Channel_Box", "100", new[] { 0, 20, 40, 60 }, 76)]
+        public void The_Waves_Space_The_Channels(string box, string time, int[] starts, int length)
         {
             Type_Arch("100", "200", "100");
             Type(box, time);
@@ -106,10 +118,7 @@ namespace Arch_Light_Sequencer_Tests
 
             // The fade in starts at 0, so an arch begins one event before its 63.
             Assert.Equal(starts, lines.Select(line => Array.IndexOf(line.Split(','), "63") - 1));
-            if (box == "Time_Between_Channel_Box")
-            {
-                Assert.All(lines, line => Assert.Equal(76, line.Split(',').Length));
-            }
+            Assert.All(lines, line => Assert.Equal(length, line.Split(',').Length));
         }
 
         [Fact]
@@ -139,8 +148,6 @@ namespace Arch_Light_Sequencer_Tests
             Type("Channel_to_Channel_Overlap_box", "50");
             Assert.Equal("0", Find<TextBox>("Time_Between_Channel_Box").Text);
             Assert.Equal(0, Find<TrackBar>("Time_Between_Channel_Track").Value);
-            // That first change clears the overlap box too, so it is typed again.
-            Type("Channel_to_Channel_Overlap_box", "50");
             Assert.Equal(50, Find<TrackBar>("Channel_to_Channel_Overlap").Value);
             Type("Time_Between_Channel_Box", "100");
             Assert.Equal("0", Find<TextBox>("Channel_to_Channel_Overlap_box").Text);
@@ -152,9 +159,12 @@ namespace Arch_Light_Sequencer_Tests
         {
             Type("Gear_Grind_Channels", "4");
             Type("Gear_Grind_Event_Length", "25");
-            Type("Gear_Grind_Box", "50");
             Type("Gear_Grind_Number_Of_Cycles", "2");
             Type("Gear_Grind_Start_Channel", "1");
+
+            // An On Time still at its default 0 gives one empty line a channel.
+            Assert.Equal(new[] { "", "", "", "" }, Click_Send("Gear_Grind_Copy"));
+            Type("Gear_Grind_Box", "50");
 
             string odd = "255,255,0,0,255,255,0,0";
             string even = "0,0,255,255,0,0,255,255";
